@@ -1,0 +1,9 @@
+namespace Spring.DataBinding
+{
+	/// <summary>
+	/// The base class of the packets sent to and from the game's server.
+	/// </summary>
+	public abstract class BaseSerializableData
+	{
+	}
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Spring.DataBinding.Data;
+using Spring.DataBinding.Workers;
+using Xunit;
+
+namespace Spring.DataBinding.Tests
+{
+	public class PacketRoundTripTests
+	{
+		[Fact]
+		public void SessionHandshake()
+		{
+			Wire.RoundTrip(new Session { SCOMMKEY = "key" });
+			Wire.RoundTrip(new SessionResponse { SEX = "exponent", SMO = "modulus" });
+			Wire.RoundTrip(new SessionFinalizeRequest { SCOMMKEY = "key", CSPK = "client-key" });
+			Wire.RoundTrip(new SessionFinalizeResponse { SUCCED = true });
+		}
+
+		[Fact]
+		public void SubLoginAndSubAccount()
+		{
+			Wire.RoundTrip(new Sub_Login { SType = 2, ATokenID = "token", SubAccID = "sub", SubAcc = true, PIXID = "pix", REG = "reg" });
+			Wire.RoundTrip(new Sub_LoginResponse { SType = 3, NEW = true, PIXID = "pix", ATOK = "atok" });
+			Wire.RoundTrip(new SubAccount { PID = "parent", SubAccountID = "sub", SubAccountName = "name", SubAccountType = "type" });
+		}
+
+		[Fact]
+		public void PixIDAndSpecialID()
+		{
+			Wire.RoundTrip(new GetPixID { ATokenID = "token", PID = "platform" });
+			Wire.RoundTrip(new GetPixIDResponse { PIXID = "pix", SUBID = "sub" });
+			Wire.RoundTrip(new GetSpecialID { MSG = true, MSGID = false, PID = "pid" });
+			Wire.RoundTrip(new GetSpecialIDResponse { PIXID = "pix", SUBID = "sub" });
+		}
+
+		[Fact]
+		public void DateFromServer()
+		{
+			Assert.Empty(Wire.Write(new GetDateFromServer()));
+			Wire.RoundTrip(new GetDateFromServer_Response { DTIME = new DateTime(2026, 12, 14, 8, 30, 5) });
+		}
+
+		[Fact]
+		public void GameEvents()
+		{
+			Wire.RoundTrip(new Get_GameEventGetAllEventsIDsFromVersion { P = 1, PVER = 7 });
+			Wire.RoundTrip(new GameEvents_GetGameEventIDsFromCurrentVersion_Response { IDS = new[] { "e1", "e2" }, LATESTVER = 8 });
+			Wire.RoundTrip(new Get_GameEventGetEventMetaFromEventID { ID = "e1" });
+			Wire.RoundTrip(new Get_GameEventGetEventMetaFromEventID_Response { SEME = new[] { "m1", "m2" } });
+			Wire.RoundTrip(new Set_GameEventCollectReward { EID = "e1", ID = "client" });
+			Wire.RoundTrip(new Set_GameEventCollectReward_Return { TCOLLECTED = 250 });
+			Wire.RoundTrip(new Set_GameEventParticipationRequest { EID = "e1", ID = "client" });
+			Wire.RoundTrip(new Set_GameEventParticipationRequest_Return { SUCCSTATE = 2 });
+			Wire.RoundTrip(new Set_GameEventSubmitEventRequest { EID = "e1", SCORE = 900, ID = "pid", UNAME = "name", CID = "clan" });
+			Wire.RoundTrip(new Set_GameEventSubmitEventRequest_Response { Updated = true });
+		}
+
+		[Fact]
+		public void PromoCodes()
+		{
+			UploadPromoCodeRequest upload = new UploadPromoCodeRequest { SocialType = 1 };
+			upload.Codes.AddRange(new[] { "c1", "c2" });
+			upload.Payloads.AddRange(new[] { "p1", "p2" });
+			Wire.RoundTrip(upload);
+			Wire.RoundTrip(new UploadPromoCodeResponse { UploadCodeResultresult = UploadCodeResult.Duplicate });
+			Wire.RoundTrip(new RemptionCodeVallidResponse { RequestResult = RedeemErrorType.Success, PayLoad = "gems", ClaimPixID = "pix" });
+			Wire.RoundTrip(new RedemptionConsumeCodeRequest { Code = "c1", MyPixID = "pix", socialtype = 2 });
+			Wire.RoundTrip(new RedemptionConsumeCodeResponse { response = CodeConsResponseType.CodeAlreadyUsed });
+		}
+
+		[Fact]
+		public void ErrorPacket()
+		{
+			ErrorDataPacket error = new ErrorDataPacket("head", "body", 3);
+			error.MsgHeadStacks.Add("second head");
+			Wire.RoundTrip(error);
+		}
+
+		[Fact]
+		public void SerializerBenchmarkParentHoldsChild()
+		{
+			Wire.RoundTrip(new SerializerBenchmarkParent_CLASS
+			{
+				THEDATATOPUT = "put",
+				ARRAYINT = new[] { 1, -2, 3 },
+				WHATMOREDATA = 4,
+				KKNBCCB = true,
+				KLASS = new SerializerBenchmark_CLASS { THEDATATOUSE = 1.5f, STRINGINT = new[] { "a", "b" } }
+			});
+		}
+	}
+}
