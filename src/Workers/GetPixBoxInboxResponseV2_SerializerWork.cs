@@ -28,6 +28,7 @@ namespace Spring.DataBinding.Workers
 
 			
                var outer_result__Packet17_length = inReader.ReadInt32();
+	        result.PMSG = new System.Collections.Generic.List<PixPackage>();
 	        for (int __index = 0; __index < outer_result__Packet17_length; __index++)
 	            result.PMSG.Add(Utils.DeserializeWithWorker<PixPackage>(ref inReader));
 			return result;
