@@ -27,6 +27,20 @@ namespace Spring.DataBinding.Tests
 		}
 
 		[Fact]
+		public void LoginAndResponse()
+		{
+			Wire.RoundTrip(new Login { SType = 1, ATokenID = "token", SubAccID = "sub", SubAcc = false, PIXID = "pix", REG = "reg" });
+			Wire.RoundTrip(new LoginResponse { SType = 1, NEW = true, PIXID = "pix", ATOK = "atok" });
+		}
+
+		[Fact]
+		public void AddSubAccount()
+		{
+			Wire.RoundTrip(new AddSAC { PID = "parent", SID = "sub", SName = "name", SType = "social" });
+			Wire.RoundTrip(new AddSACRes { SACRes = SACResponse.SAC_SUCCEDED, PID = "parent", Message = "added" });
+		}
+
+		[Fact]
 		public void PixIDAndSpecialID()
 		{
 			Wire.RoundTrip(new GetPixID { ATokenID = "token", PID = "platform" });

@@ -23,6 +23,7 @@ namespace Spring.DataBinding.Tests
 		{
 			Wire.RoundTrip(new SendPixBoxPackage { PPCKG = Package("1"), RECID = new List<string> { "r1", "r2" } });
 			Wire.RoundTrip(new SendPixBoxPackageV2 { pixpackage = Package("1"), recipients = new List<string> { "r1", "r2" }, socialtype = 2 });
+			Wire.RoundTrip(new SendPixBoxPackageResponseV2 { PPID = "package", PLO = "payload", PLOH = "hash", REFAIL = new List<string> { "r1", "r2" } });
 			Wire.RoundTrip(new GetPixBoxInboxResponse { PMSG = TwoPackages() });
 			Wire.RoundTrip(new GetPixBoxInboxResponseV2 { PMSG = TwoPackages() });
 			Wire.RoundTrip(new ConfirmPixBoxOutbox { PID = "pid", MSGRec = TwoPackages() });
@@ -31,6 +32,35 @@ namespace Spring.DataBinding.Tests
 			Wire.RoundTrip(new GetPixBoxInboxV2 { pixid = "pix", remove = new List<string> { "m1" }, socialtype = 1 });
 			Wire.RoundTrip(new ConfirmProcessPixBoxRequest { PID = "pid", MID = "mid" });
 			Wire.RoundTrip(new ConfirmProcessPixBoxRequestResponse { SUCCED = true });
+		}
+
+		[Fact]
+		public void OutboxCheckAndProcessRequest()
+		{
+			Wire.RoundTrip(new CheckPixBoxOutbox { PID = "pid" });
+			Wire.RoundTrip(new CheckPixBoxOutboxResponse { PMSG = TwoPackages() });
+			Wire.RoundTrip(new ProcessPixBoxRequest { PID = "pid", MID = "mid", OK = true });
+			Wire.RoundTrip(new ProcessPixBoxRequestResponse { SUCCED = true, PMSG = Package("1") });
+		}
+
+		[Fact]
+		public void ConversationPack()
+		{
+			Wire.RoundTrip(new SendPixBoxConvoPack
+			{
+				PID = "pid",
+				CID = "convo",
+				MFOID = new List<string> { "f1", "f2" },
+				PMSGS = TwoPackages(),
+				RECID = new List<string> { "r1", "r2" },
+				MST = new List<PixPackage> { Package("3"), Package("4") }
+			});
+			Wire.RoundTrip(new SendPixBoxConvoPackResponse
+			{
+				IDPS = new List<MSGIDPair> { new MSGIDPair { OPPID = "o1", NPPID = "n1" }, new MSGIDPair { OPPID = "o2", NPPID = "n2" } },
+				MST = new List<MSGStatus> { new MSGStatus { READ = true, RECV = false, MID = "m1", SID = "s1" }, new MSGStatus { READ = false, RECV = true, MID = "m2", SID = "s2" } }
+			});
+			Wire.RoundTrip(new AltPixMSG { MP = "message", MID = "mid" });
 		}
 
 		[Fact]
