@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using Spring.DataBinding.Data;
-using Spring.DataBinding.Workers;
+using Spring.DataBinding.Shared.IAP;
 using Xunit;
 
 namespace Spring.DataBinding.Tests
@@ -53,6 +51,7 @@ namespace Spring.DataBinding.Tests
 		public void DateFromServer()
 		{
 			Assert.Empty(Wire.Write(new GetDateFromServer()));
+			Wire.RoundTrip(new GetDateFromServer());
 			Wire.RoundTrip(new GetDateFromServer_Response { DTIME = new DateTime(2026, 12, 14, 8, 30, 5) });
 		}
 
@@ -72,12 +71,48 @@ namespace Spring.DataBinding.Tests
 		}
 
 		[Fact]
+		public void LeaderBoardRequest()
+		{
+			Wire.RoundTrip(new Get_GameEventLeaderBoard { ID = "e1", NOENT = 10, START = 20, LTYPE = 3, IDSTOGET = new[] { "p1", "p2" }, EventID = "spring", ISCLAN = true });
+		}
+
+		[Fact]
+		public void RegionVersion()
+		{
+			Wire.RoundTrip(new Get_GameRegionVersion { GC = "game", RC = "eu", DC = "phone" });
+			Wire.RoundTrip(new Get_GameRegionVersionResponse { V = "1.2.3" });
+		}
+
+		[Fact]
+		public void HeartbeatHasEmptyBody()
+		{
+			Assert.Empty(Wire.Write(new HeartbeatRequest()));
+			Assert.Empty(Wire.Write(new HeartbeatResponse()));
+			Wire.RoundTrip(new HeartbeatRequest());
+			Wire.RoundTrip(new HeartbeatResponse());
+		}
+
+		[Fact]
+		public void StoreReceiptChecks()
+		{
+			Wire.RoundTrip(new IAP_AmazonCheck { PKG = "package", PID = "sku", UID = "device", RID = "receipt" });
+			Wire.RoundTrip(new IAP_AmazonCheckResponse { S = true });
+			Wire.RoundTrip(new IAP_GoogleCheck { PName = "package", PToken = "token", PID = "product", UID = "device" });
+			Wire.RoundTrip(new IAP_GoogleCheckV2 { PName = "package", PToken = "token", PID = "product", UID = "device" });
+			Wire.RoundTrip(new IAP_GoogleCheckResponse { SUCCED = true });
+			Wire.RoundTrip(new IAP_GoogleCheckResponseV2 { responseCode = IAP_ResponseResult.Fraudulent });
+			Wire.RoundTrip(new IAP_IOSCheck { RCP = "receipt", UID = "device" });
+			Wire.RoundTrip(new IAP_IOSCheckResponse { SUCCED = true });
+		}
+
+		[Fact]
 		public void PromoCodes()
 		{
 			UploadPromoCodeRequest upload = new UploadPromoCodeRequest { SocialType = 1 };
 			upload.Codes.AddRange(new[] { "c1", "c2" });
 			upload.Payloads.AddRange(new[] { "p1", "p2" });
 			Wire.RoundTrip(upload);
+			Wire.RoundTrip(new RemptionCodeVallidRequest("pix", "c1", 2));
 			Wire.RoundTrip(new UploadPromoCodeResponse { UploadCodeResultresult = UploadCodeResult.Duplicate });
 			Wire.RoundTrip(new RemptionCodeVallidResponse { RequestResult = RedeemErrorType.Success, PayLoad = "gems", ClaimPixID = "pix" });
 			Wire.RoundTrip(new RedemptionConsumeCodeRequest { Code = "c1", MyPixID = "pix", socialtype = 2 });
