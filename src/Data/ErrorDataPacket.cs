@@ -1,5 +1,8 @@
 using Android.Runtime;
+using System;
 using System.Collections.Generic;
+using System.IO;
+using Spring.DataBinding.Workers;
 
 namespace Spring.DataBinding.Data
 {
@@ -20,7 +23,17 @@ namespace Spring.DataBinding.Data
 		/// </summary>
 		public static bool IsErrorDataPacket(byte[] inDataBytes)
 		{
-			return false;
+			// Packets carry no type tag: the bytes must read as exactly one ErrorDataPacket.
+			BinaryReader reader = new BinaryReader(new MemoryStream(inDataBytes));
+			try
+			{
+				Utils.DeserializeWithWorker<ErrorDataPacket>(ref reader);
+			}
+			catch (Exception e) when (e is IOException || e is FormatException)
+			{
+				return false;
+			}
+			return reader.BaseStream.Position == reader.BaseStream.Length;
 		}
 
 		public ErrorDataPacket ()
