@@ -74,6 +74,8 @@ namespace Spring.DataBinding.Tests
 		public void LeaderBoardRequest()
 		{
 			Wire.RoundTrip(new Get_GameEventLeaderBoard { ID = "e1", NOENT = 10, START = 20, LTYPE = 3, IDSTOGET = new[] { "p1", "p2" }, EventID = "spring", ISCLAN = true });
+			// A request for the top entries targets no ids, and its unset list goes out as count 0.
+			Assert.Empty(Wire.Read<Get_GameEventLeaderBoard>(Wire.Write(new Get_GameEventLeaderBoard { ID = "e1", NOENT = 10, LTYPE = 3, EventID = "spring" })).IDSTOGET);
 		}
 
 		[Fact]
@@ -138,6 +140,8 @@ namespace Spring.DataBinding.Tests
 				KKNBCCB = true,
 				KLASS = new SerializerBenchmark_CLASS { THEDATATOUSE = 1.5f, STRINGINT = new[] { "a", "b" } }
 			});
+			SerializerBenchmarkParent_CLASS noChild = Wire.Read<SerializerBenchmarkParent_CLASS>(Wire.Write(new SerializerBenchmarkParent_CLASS { THEDATATOPUT = "put", ARRAYINT = new int[0] }));
+			Assert.Empty(noChild.KLASS.STRINGINT);
 		}
 	}
 }

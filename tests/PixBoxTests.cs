@@ -84,6 +84,7 @@ namespace Spring.DataBinding.Tests
 			Assert.Equal(new[] { "r1" }, send.RECID);
 			Assert.Empty(Wire.Read<ConfirmPixBoxOutboxResponse>(Wire.Write(new ConfirmPixBoxOutboxResponse())).PMSG);
 			Assert.Empty(Wire.Read<Get_GameEventLeaderBoard_Response>(Wire.Write(new Get_GameEventLeaderBoard_Response())).LBES);
+			Assert.Equal("", Wire.Read<ProcessPixBoxRequestResponse>(Wire.Write(new ProcessPixBoxRequestResponse { SUCCED = false })).PMSG.PPID);
 		}
 
 		[Fact]

@@ -10,6 +10,11 @@ namespace Spring.DataBinding.Workers
 			inBWriter.Write(inData.NOENT);// type= System.Int32 isArray= False isClass= False
 			inBWriter.Write(inData.START);// type= System.Int32 isArray= False isClass= False
 			inBWriter.Write(inData.LTYPE);// type= System.Int32 isArray= False isClass= False
+			// Only a request for targeted ids sets IDSTOGET. An unset one goes out as count 0.
+			if (inData.IDSTOGET==null)
+			{
+				inData.IDSTOGET=new System.String[0];
+			}
 			inBWriter.Write(inData.IDSTOGET.Length);// type= System.String isArray= True isClass= False
 			for (int index=0;index<inData.IDSTOGET.Length;index++)
 			{

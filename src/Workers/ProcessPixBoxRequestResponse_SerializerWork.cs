@@ -7,6 +7,11 @@ namespace Spring.DataBinding.Workers
 		public override void WriteInMemory_WithMemory (ref BinaryWriter inBWriter,Spring.DataBinding.Data.ProcessPixBoxRequestResponse inData)
 		{
 			inBWriter.Write(inData.SUCCED);// type= System.Boolean isArray= False isClass= False
+			// A null PMSG is written as a default PixPackage, as the other PixBox writers do.
+			if (inData.PMSG==null)
+			{
+				inData.PMSG=new Spring.DataBinding.Data.PixPackage();
+			}
 			Utils.SerializeWithWorker(ref inBWriter,inData.PMSG);// type=Spring.DataBinding.Data.PixPackage isArray= False isClass= True
 		}// type= System.Boolean isArray= False isClass= False
 		// type=Spring.DataBinding.Data.PixPackage isArray= False isClass= True

@@ -27,11 +27,11 @@ namespace Spring.DataBinding.Workers
 			// AllBaseSerializerManagers, or the lookup fails.
 			BaseSerializer_ManagerWrapper KLASSManagerRef=InternalSpringDataSerializer.AllBaseSerializerManagers[typeof(Spring.DataBinding.Data.SerializerBenchmark_CLASS)];
 			BaseSerializerWorker<Spring.DataBinding.Data.SerializerBenchmark_CLASS> mKLASSWork=(BaseSerializerWorker<Spring.DataBinding.Data.SerializerBenchmark_CLASS>)KLASSManagerRef.GetFreeWorker();
-			// A null KLASS is replaced by a default instance, so the nested block is always
-			// present.
+			// A null KLASS is replaced by a default instance with an empty STRINGINT, so the nested
+			// block is always present.
 			if (inData.KLASS==null)
 			{
-				inData.KLASS=new Spring.DataBinding.Data.SerializerBenchmark_CLASS();
+				inData.KLASS=new Spring.DataBinding.Data.SerializerBenchmark_CLASS(){STRINGINT=new System.String[0]};
 			}
 			mKLASSWork.WriteInMemory_WithMemory(ref inBWriter,inData.KLASS);
 			InternalSpringDataSerializer.RecycleWorker<Spring.DataBinding.Data.SerializerBenchmark_CLASS>(mKLASSWork);
