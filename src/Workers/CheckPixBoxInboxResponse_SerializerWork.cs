@@ -10,16 +10,16 @@ public class CheckPixBoxInboxResponse_SerializerWork : BaseSerializerWorker<Spri
     public override void WriteInMemory_WithMemory(ref System.IO.BinaryWriter inBWriter, Spring.DataBinding.Data.GetPixBoxInboxResponse inData)
     {
         // GetPixBoxInboxResponse PMSG
-        BaseSerializer_ManagerWrapper work18 =  InternalSpringDataSerializer.AllBaseSerializerManagers[typeof(Spring.DataBinding.Data.PixPackage)];
-        BaseSerializerWorker<Spring.DataBinding.Data.PixPackage> work19 = (BaseSerializerWorker<Spring.DataBinding.Data.PixPackage>)(object)work18.GetFreeWorker();
+        BaseSerializer_ManagerWrapper manager =  InternalSpringDataSerializer.AllBaseSerializerManagers[typeof(Spring.DataBinding.Data.PixPackage)];
+        BaseSerializerWorker<Spring.DataBinding.Data.PixPackage> worker = (BaseSerializerWorker<Spring.DataBinding.Data.PixPackage>)manager.GetFreeWorker();
         // The Int32 count comes first, then each package in order; the reader depends on this
         // layout.
         inBWriter.Write(inData.PMSG.Count);
         for (int i=0; i<inData.PMSG.Count;i++)
         {
-            work19.WriteInMemory_WithMemory(ref inBWriter, inData.PMSG[i]);
+            worker.WriteInMemory_WithMemory(ref inBWriter, inData.PMSG[i]);
         }
-        InternalSpringDataSerializer.RecycleWorker<Spring.DataBinding.Data.PixPackage>(work19);
+        InternalSpringDataSerializer.RecycleWorker<Spring.DataBinding.Data.PixPackage>(worker);
 
     }
 
@@ -27,33 +27,33 @@ public class CheckPixBoxInboxResponse_SerializerWork : BaseSerializerWorker<Spri
     {
         Spring.DataBinding.Data.GetPixBoxInboxResponse retData = new Spring.DataBinding.Data.GetPixBoxInboxResponse();
         // GetPixBoxInboxResponse PMSG
-        BaseSerializer_ManagerWrapper work18 =  InternalSpringDataSerializer.AllBaseSerializerManagers[typeof(Spring.DataBinding.Data.PixPackage)];
-        BaseSerializerWorker<Spring.DataBinding.Data.PixPackage> work19 = (BaseSerializerWorker<Spring.DataBinding.Data.PixPackage>)(object)work18.GetFreeWorker();
+        BaseSerializer_ManagerWrapper manager =  InternalSpringDataSerializer.AllBaseSerializerManagers[typeof(Spring.DataBinding.Data.PixPackage)];
+        BaseSerializerWorker<Spring.DataBinding.Data.PixPackage> worker = (BaseSerializerWorker<Spring.DataBinding.Data.PixPackage>)manager.GetFreeWorker();
 
-        int total_count_i18 = inReader.ReadInt32();
+        int total_count = inReader.ReadInt32();
         // A negative count would otherwise skip the loop and quietly return an empty list.
-        if (total_count_i18 < 0)
+        if (total_count < 0)
         {
             throw new System.IO.InvalidDataException("Negative element count in stream.");
         }
-        System.IO.Stream stream_i18 = inReader.BaseStream;
+        System.IO.Stream stream = inReader.BaseStream;
         // Streams that can't seek give no remaining length, so the list starts empty and grows as
         // elements are added.
-        int capacity_i18 = 0;
-        if (stream_i18.CanSeek)
+        int capacity = 0;
+        if (stream.CanSeek)
         {
-            long remaining_i18 = Math.Max(0L, stream_i18.Length - stream_i18.Position);
+            long remaining = Math.Max(0L, stream.Length - stream.Position);
             // Caps the initial capacity at the bytes left so a large or corrupt count can't force
             // a huge up-front allocation; the list still grows past it if needed. Example: count
             // 1,000,000 with 40 bytes remaining gives capacity 40.
-            capacity_i18 = (int)Math.Min((long)total_count_i18, remaining_i18);
+            capacity = (int)Math.Min(total_count, remaining);
         }
-        retData.PMSG = new List<Spring.DataBinding.Data.PixPackage>(capacity_i18);
-        for (int i=0; i<total_count_i18;i++)
+        retData.PMSG = new List<Spring.DataBinding.Data.PixPackage>(capacity);
+        for (int i=0; i<total_count;i++)
         {
-            retData.PMSG.Add(work19.ReadInMemory_WithMemory(ref inReader));
+            retData.PMSG.Add(worker.ReadInMemory_WithMemory(ref inReader));
         }
-        InternalSpringDataSerializer.RecycleWorker<Spring.DataBinding.Data.PixPackage>(work19);
+        InternalSpringDataSerializer.RecycleWorker<Spring.DataBinding.Data.PixPackage>(worker);
 
         return retData;
 
