@@ -27,9 +27,9 @@ namespace Spring.DataBinding.Workers
 			GetPixBoxInboxResponseV2 result= new GetPixBoxInboxResponseV2();
 
 			
-               var outer_result__Packet17_length = inReader.ReadInt32();
+               var resultSize_PMSG = inReader.ReadInt32();
 	        result.PMSG = new System.Collections.Generic.List<PixPackage>();
-	        for (int __index = 0; __index < outer_result__Packet17_length; __index++)
+	        for (int index0 = 0; index0 < resultSize_PMSG; index0++)
 	            result.PMSG.Add(Utils.DeserializeWithWorker<PixPackage>(ref inReader));
 			return result;
 			

@@ -37,9 +37,9 @@ namespace Spring.DataBinding.Workers
 						result.pixid= inReader.ReadString();
 			
 
-               var outer_result__Packet18_length = inReader.ReadInt32();
+               var resultSize_remove = inReader.ReadInt32();
 	        result.@remove = new List<global::System.String>();
-	        for (int __index = 0; __index < outer_result__Packet18_length; __index++)
+	        for (int index0 = 0; index0 < resultSize_remove; index0++)
 	            result.@remove.Add(inReader.ReadString());
 			result.socialtype= inReader.ReadInt32();
 

@@ -23,9 +23,9 @@ namespace Spring.DataBinding.Workers
 			// The count is taken from recipients.Count and must match the number of strings the
 			// foreach writes. Changing the list while writing would break that.
 			inBWriter.Write(data.recipients.Count);// type= System.String isArray= True isClass= False
-			foreach (string eachType in data.recipients)
+			foreach (string recipient in data.recipients)
 			{
-				inBWriter.Write(eachType);
+				inBWriter.Write(recipient);
 			}// type= System.String isArray= True isClass= False
 			// socialtype is last, so the reader reads it only after all the recipient strings.
 			inBWriter.Write(data.socialtype);// type= System.Int32 isArray= False isClass= False
