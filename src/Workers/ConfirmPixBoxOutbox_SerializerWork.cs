@@ -31,7 +31,7 @@ namespace Spring.DataBinding.Workers
 			{
                 				worker.WriteInMemory_WithMemory(ref inBWriter, inData.MSGRec[index0]);
 			}
-						InternalSpringDataSerializer.RecycleWorker<PixPackage>((RecycleableUnit)worker);
+						InternalSpringDataSerializer.RecycleWorker<PixPackage>(worker);
 		}
 
 		public override ConfirmPixBoxOutbox ReadInMemory_WithMemory(ref BinaryReader inReader)
@@ -50,7 +50,7 @@ namespace Spring.DataBinding.Workers
 			{
 				result.MSGRec.Add(worker.ReadInMemory_WithMemory(ref inReader));
 			}
-						InternalSpringDataSerializer.RecycleWorker<PixPackage>((RecycleableUnit)worker);
+						InternalSpringDataSerializer.RecycleWorker<PixPackage>(worker);
 
 			return result;
 			

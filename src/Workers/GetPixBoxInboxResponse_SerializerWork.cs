@@ -27,7 +27,7 @@ namespace Spring.DataBinding.Workers
 			{
                 				worker.WriteInMemory_WithMemory(ref inBWriter, inData.PMSG[index0]);
 			}
-						InternalSpringDataSerializer.RecycleWorker<PixPackage>((RecycleableUnit)worker);
+						InternalSpringDataSerializer.RecycleWorker<PixPackage>(worker);
 		}
 
 		public override GetPixBoxInboxResponse ReadInMemory_WithMemory(ref BinaryReader inReader)
@@ -44,7 +44,7 @@ namespace Spring.DataBinding.Workers
 			{
 				result.PMSG.Add(worker.ReadInMemory_WithMemory(ref inReader));
 			}
-						InternalSpringDataSerializer.RecycleWorker<PixPackage>((RecycleableUnit)worker);
+						InternalSpringDataSerializer.RecycleWorker<PixPackage>(worker);
 
 			return result;
 			

@@ -26,7 +26,7 @@ namespace Spring.DataBinding.Workers
 			{
                 				worker.WriteInMemory_WithMemory(ref inBWriter, inData.LBES[index0]);
 			}
-						InternalSpringDataSerializer.RecycleWorker<LBE_Packet>((RecycleableUnit)worker);
+						InternalSpringDataSerializer.RecycleWorker<LBE_Packet>(worker);
 		}
 
 		public override Get_GameEventLeaderBoard_Response ReadInMemory_WithMemory(ref BinaryReader inReader)
@@ -45,7 +45,7 @@ namespace Spring.DataBinding.Workers
 				items_LBES.Add(worker.ReadInMemory_WithMemory(ref inReader));
 			}
 			result.LBES=items_LBES.ToArray();
-						InternalSpringDataSerializer.RecycleWorker<LBE_Packet>((RecycleableUnit)worker);
+						InternalSpringDataSerializer.RecycleWorker<LBE_Packet>(worker);
 
 			return result;
 			
