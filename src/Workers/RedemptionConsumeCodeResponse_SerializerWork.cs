@@ -7,7 +7,7 @@ using System.IO;
 namespace Spring.DataBinding.Workers
 {
     /// The automatic work code generation for class RedemptionConsumeCodeResponse
-	 internal class RedemptionConsumeCodeResponse_SerializeWork : BaseSerializerWorker<RedemptionConsumeCodeResponse>
+	 internal class RedemptionConsumeCodeResponse_SerializerWork : BaseSerializerWorker<RedemptionConsumeCodeResponse>
 	{
 		public  override void WriteInMemory_WithMemory(ref BinaryWriter inBWriter, RedemptionConsumeCodeResponse inData)
 		{

@@ -7,7 +7,7 @@ using System.IO;
 namespace Spring.DataBinding.Workers
 {
     /// The automatic work code generation for class UploadPromoCodeResponse
-	 internal class UploadPromoCodeResponse_SerializeWork : BaseSerializerWorker<UploadPromoCodeResponse>
+	 internal class UploadPromoCodeResponse_SerializerWork : BaseSerializerWorker<UploadPromoCodeResponse>
 	{
 		public  override void WriteInMemory_WithMemory(ref BinaryWriter inBWriter, UploadPromoCodeResponse inData)
 		{

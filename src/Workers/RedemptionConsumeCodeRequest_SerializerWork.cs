@@ -6,7 +6,7 @@ using System.IO;
 namespace Spring.DataBinding.Workers
 {
     /// The automatic work code generation for class RedemptionConsumeCodeRequest
-	 internal class RedemptionConsumeCodeRequest_SerializeWork : BaseSerializerWorker<RedemptionConsumeCodeRequest>
+	 internal class RedemptionConsumeCodeRequest_SerializerWork : BaseSerializerWorker<RedemptionConsumeCodeRequest>
 	{
 		/// <summary>
 		/// The wire order is MyPixID, Code, socialtype. Changing it on only one side shifts every
